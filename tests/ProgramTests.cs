@@ -33,6 +33,31 @@ namespace DesignPatterns.Tests
         }
 
         [Fact]
+        public void BuilderProgramPrintsBothCarsWithEveryField()
+        {
+            var output = RunMain(typeof(BuilderPattern.Product.Vehicle).Assembly);
+
+            Assert.Equal(Lines(
+                "Model: Ford Explorer",
+                "Engine: 2.3L EcoBoost I-4",
+                "Body: SUV",
+                "Doors: 4",
+                "Transmission: 10-speed automatic",
+                "Accessories:",
+                "\tThird-row seating",
+                "\tRoof rails",
+                "---------------------------------------------",
+                "Model: Lincoln Aviator",
+                "Engine: 3.0L twin-turbo V6",
+                "Body: SUV",
+                "Doors: 4",
+                "Transmission: 10-speed automatic",
+                "Accessories:",
+                "\tRevel audio system",
+                "\tPanoramic roof"), output);
+        }
+
+        [Fact]
         public void PrototypeProgramPrintsEachClonesValues()
         {
             var output = RunMain(typeof(PrototypePattern.ConcretePrototype.Commander).Assembly);
